@@ -85,12 +85,13 @@ namespace FastColoredTextBoxNS
         {
             if (colouring)
                 return;
-            if (!restoring && Text != last)
+            string text = Text;
+            if (!restoring && text != last)
             {
                 undone.Push(last);
                 redone.Clear();
             }
-            last = Text;
+            last = text;
             if (language != Language.Custom)
                 Colour();
             base.OnTextChanged(e);
@@ -119,11 +120,12 @@ namespace FastColoredTextBoxNS
                 return;
             string before = Text;
             to.Push(before);
+            string after = from.Pop();
             restoring = true;
-            Text = from.Pop();
+            Text = after;
             restoring = false;
             int at = 0;
-            while (at < before.Length && at < Text.Length && before[at] == Text[at])
+            while (at < before.Length && at < after.Length && before[at] == after[at])
                 at++;
             Select(at, 0);
         }
@@ -178,10 +180,10 @@ namespace FastColoredTextBoxNS
             var dialog = Dialog("Go To", "Line number (1 - " + Lines.Length + "):");
             AddButton(dialog, "Go", () =>
             {
-                int line;
-                if (!int.TryParse(dialog.Controls[1].Text, out line) || line < 1 || line > Math.Max(Lines.Length, 1))
+                int line, count = Math.Max(Lines.Length, 1);
+                if (!int.TryParse(dialog.Controls[1].Text, out line) || line < 1 || line > count)
                 {
-                    MessageBox.Show("Enter a line number from 1 to " + Math.Max(Lines.Length, 1) + ".", "Go To");
+                    MessageBox.Show("Enter a line number from 1 to " + count + ".", "Go To");
                     return;
                 }
                 Select(GetFirstCharIndexFromLine(line - 1), 0);
