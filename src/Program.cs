@@ -9,7 +9,9 @@ namespace Code_Editor__
         private static void Main()
         {
             Application.EnableVisualStyles();
-            Application.Run(new Form1());
+            var form = new Form1();
+            AppDomain.CurrentDomain.ProcessExit += (sender, e) => form.Dispose();
+            Application.Run(form);
         }
     }
 }

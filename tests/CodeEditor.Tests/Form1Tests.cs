@@ -1,6 +1,10 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Code_Editor__;
 using FastColoredTextBoxNS;
@@ -27,6 +31,55 @@ namespace CodeEditor.Tests
             return form.OwnedForms.Last();
         }
 
+        // Clicks item and answers each dialog or message box it shows, in turn, inside that one's modal
+        // loop: a file dialog gets fileName in its name box, fill may set others' controls, and then the
+        // button named in buttons is pressed once this tick is over (a press may open a dialog of its own).
+        // Returns what each showed: a message box's text (Mono keeps it in msgbox_text), else the dialog's
+        // title. One still open 5 s after the last was seen is closed, and so is one past buttons.
+        private static string[] Answer(ToolStripMenuItem item, string[] buttons, string fileName = null, Action<Form> fill = null)
+        {
+            var seen = Application.OpenForms.Cast<Form>().ToList();
+            var shown = new List<string>();
+            int waited = 0;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !seen.Contains(f));
+                if (dialog == null)
+                {
+                    if (++waited > 50)
+                        seen.LastOrDefault(f => f.Modal && f.Visible)?.Close();
+                    return;
+                }
+                seen.Add(dialog);
+                waited = 0;
+                var message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                shown.Add((string)message?.GetValue(dialog) ?? dialog.Text);
+                if (shown.Count > buttons.Length)
+                {
+                    dialog.Close();
+                    return;
+                }
+                if (fileName != null)
+                    foreach (var name in dialog.Controls.OfType<ComboBox>().Where(box => box.DropDownStyle == ComboBoxStyle.DropDown))
+                        name.Text = fileName;
+                fill?.Invoke(dialog);
+                var press = dialog.Controls.OfType<Button>().First(button => button.Text == buttons[shown.Count - 1]);
+                dialog.BeginInvoke(new MethodInvoker(press.PerformClick));
+            };
+            timer.Start();
+            try
+            {
+                item.PerformClick();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            Assert.Equal(buttons.Length, shown.Count);
+            return shown.ToArray();
+        }
+
         [Fact]
         public void StartsWithItsIcon()
         {
@@ -45,6 +98,33 @@ namespace CodeEditor.Tests
                 form.NewToolStripMenuItem1.PerformClick();
                 Assert.Equal("", form.FastColoredTextBox1.Text);
             }
+        }
+
+        [Fact]
+        public void OpenLoadsTheChosenFileAndTitlesTheWindowWithIt()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "opened text");
+            using (var form = Start())
+            {
+                Answer(form.OpenToolStripMenuItem1, new[] { "Open" }, path);
+                Assert.Equal("opened text", form.FastColoredTextBox1.Text);
+                Assert.Equal(path, form.Text);
+            }
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void SaveAsWritesToTheChosenFileAndTitlesTheWindowWithIt()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            using (var form = Start("saved as"))
+            {
+                Answer(form.SaveAsToolStripMenuItem1, new[] { "Save" }, path);
+                Assert.Equal(path, form.Text);
+            }
+            Assert.Equal("saved as", File.ReadAllText(path));
+            File.Delete(path);
         }
 
         [Fact]
@@ -128,6 +208,48 @@ namespace CodeEditor.Tests
         }
 
         [Fact]
+        public void ColourItemsSetTheChosenColourOnTheBackgroundTheTextOrOnlyTheSelection()
+        {
+            // Mono's colour dialog takes only typed digits; it starts at black, and OK chooses that.
+            int black = Color.Black.ToArgb(), red = Color.Red.ToArgb();
+            using (var form = Start("red text"))
+            {
+                var box = form.FastColoredTextBox1;
+                box.ForeColor = Color.Red;
+                Answer(form.CustomizeToolStripMenuItem, new[] { "OK" });
+                Assert.Equal(black, box.BackColor.ToArgb());
+                box.Select(4, 4);
+                Answer(form.OptionsToolStripMenuItem, new[] { "OK" });
+                Assert.Equal(black, box.SelectionColor.ToArgb());
+                Assert.Equal(red, box.ForeColor.ToArgb());
+                box.Select(0, 3);
+                Assert.Equal(red, box.SelectionColor.ToArgb());
+                box.Select(0, 0);
+                Answer(form.OptionsToolStripMenuItem, new[] { "OK" });
+                Assert.Equal(black, box.ForeColor.ToArgb());
+            }
+        }
+
+        [Fact]
+        public void FontSetsTheChosenFont()
+        {
+            using (var form = Start("text"))
+            {
+                var box = form.FastColoredTextBox1;
+                string family = null;
+                Answer(form.FontToolStripMenuItem, new[] { "OK" }, fill: dialog =>
+                {
+                    var lists = dialog.Controls.OfType<ListBox>().ToArray();
+                    lists[0].SelectedItem = "11";
+                    family = lists[2].Items.Cast<string>().First(name => name != box.Font.Name);
+                    lists[2].SelectedItem = family;
+                });
+                Assert.Equal(family, box.Font.Name);
+                Assert.Equal(11, box.Font.Size);
+            }
+        }
+
+        [Fact]
         public void LanguageBoxSetsTheLanguageAndColoursItsKeywords()
         {
             using (var form = Start("class Foo"))
@@ -206,6 +328,36 @@ namespace CodeEditor.Tests
                 form.RunToolStripMenuItem.PerformClick();
                 var preview = Application.OpenForms.OfType<HTMLPreview>().Single();
                 preview.Close();
+            }
+        }
+
+        [Theory]
+        [InlineData("C#", "class P { static void Main() { System.IO.File.WriteAllText(@\"OUT\", \"ran\"); } }", "(CS")]
+        [InlineData("Visual Basic", "Module P\nSub Main()\nSystem.IO.File.WriteAllText(\"OUT\", \"ran\")\nEnd Sub\nEnd Module", "BC3")]
+        public void RunShowsTheCompilerErrorsOrCompilesToTheChosenExeAndStartsIt(string language, string program, string errorCode)
+        {
+            string exe = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".exe"), output = exe + ".txt";
+            using (var form = Start("broken " + program))
+            {
+                form.ToolStripComboBox1.SelectedItem = language;
+                Assert.Contains(errorCode, Answer(form.RunToolStripMenuItem, new[] { "Save", "OK" }, exe)[1]);
+                form.FastColoredTextBox1.Text = program.Replace("OUT", output);
+                Answer(form.RunToolStripMenuItem, new[] { "Save" }, exe);
+            }
+            for (int i = 0; i < 300 && !(File.Exists(output) && new FileInfo(output).Length > 0); i++)
+                Thread.Sleep(100);
+            Assert.Equal("ran", File.ReadAllText(output));
+            File.Delete(exe);
+            File.Delete(output);
+        }
+
+        [Fact]
+        public void RunWithAnotherLanguageSaysItCannotRunIt()
+        {
+            using (var form = Start("print(1)"))
+            {
+                form.ToolStripComboBox1.SelectedItem = "Lua";
+                Assert.Equal("Cannot run this file", Answer(form.RunToolStripMenuItem, new[] { "OK" }).Single());
             }
         }
     }
