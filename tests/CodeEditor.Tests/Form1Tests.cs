@@ -38,6 +38,8 @@ namespace CodeEditor.Tests
         // title. One still open 5 s after the last was seen is closed, and so is one past buttons.
         private static string[] Answer(ToolStripMenuItem item, string[] buttons, string fileName = null, Action<Form> fill = null)
         {
+            // Mono's file dialogs fall back to the Desktop folder and refuse a typed path while it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             var seen = Application.OpenForms.Cast<Form>().ToList();
             var shown = new List<string>();
             int waited = 0;
