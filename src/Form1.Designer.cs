@@ -144,7 +144,7 @@ namespace Code_Editor__
             // ExitToolStripMenuItem1
             // 
             ExitToolStripMenuItem1.Name = "ExitToolStripMenuItem1";
-            ExitToolStripMenuItem1.ShortcutKeys = ((global::System.Windows.Forms.Keys)((((global::System.Windows.Forms.Keys.LButton | global::System.Windows.Forms.Keys.RButton) | global::System.Windows.Forms.Keys.Space) | global::System.Windows.Forms.Keys.Control)));
+            ExitToolStripMenuItem1.ShortcutKeys = ((global::System.Windows.Forms.Keys)(global::System.Windows.Forms.Keys.F4 | global::System.Windows.Forms.Keys.Alt));
             ExitToolStripMenuItem1.Size = new global::System.Drawing.Size(186, 22);
             ExitToolStripMenuItem1.Text = "Exit";
             // 

@@ -321,7 +321,7 @@ namespace Code_Editor__
 
         private void BackgroundWorker12_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            WordWrap();
+            Invoke(new System.Windows.Forms.MethodInvoker(WordWrap));
         }
 
         private void FindToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -371,6 +371,8 @@ namespace Code_Editor__
                 string f = "?.exe";
                 if (j.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     f = j.FileName;
+                else
+                    return;
 
                 var CSharpCompiler = new Microsoft.CSharp.CSharpCodeProvider();
                 var comOpts = new CompilerParameters(new string[] { "System.dll" });
@@ -378,7 +380,7 @@ namespace Code_Editor__
                 comOpts.OutputAssembly = f;
                 var code = FastColoredTextBox1.Text;
                 var compileRes = CSharpCompiler.CompileAssemblyFromSource(comOpts, code);
-                if (compileRes.Errors.Count > 0)
+                if (compileRes.Errors.HasErrors)
                 {
                     string errs = "";
                     foreach (CompilerError er in compileRes.Errors)
@@ -398,6 +400,8 @@ namespace Code_Editor__
                 string f = "?.exe";
                 if (j.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     f = j.FileName;
+                else
+                    return;
 
                 var VBCompiler = new VB.VBCodeProvider();
                 var comOpts = new CompilerParameters(new string[] { "System.dll" });
@@ -405,7 +409,7 @@ namespace Code_Editor__
                 comOpts.OutputAssembly = f;
                 var code = FastColoredTextBox1.Text;
                 var compileRes = VBCompiler.CompileAssemblyFromSource(comOpts, code);
-                if (compileRes.Errors.Count > 0)
+                if (compileRes.Errors.HasErrors)
                 {
                     string errs = "";
                     foreach (CompilerError er in compileRes.Errors)

@@ -193,6 +193,8 @@ namespace CodeEditor.Tests
         [Fact]
         public void WordWrapFromEitherMenuTogglesBothItems()
         {
+            // The check that .NET makes under a debugger: a control touched off its own thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             using (var form = Start("text"))
             {
                 Assert.False(form.FastColoredTextBox1.WordWrap);
@@ -207,6 +209,15 @@ namespace CodeEditor.Tests
                     Assert.Equal(!wrapped, form.WordWrapToolStripMenuItem1.Checked);
                 }
             }
+            Control.CheckForIllegalCrossThreadCalls = false;
+        }
+
+        [Fact]
+        public void CtrlEndIsLeftToTheEditor()
+        {
+            // A key that is a menu item's shortcut goes to that item, before the editor sees it.
+            using (var form = Start("first\nlast"))
+                Assert.False(ToolStripManager.IsShortcutDefined(Keys.Control | Keys.End));
         }
 
         [Fact]
@@ -334,7 +345,7 @@ namespace CodeEditor.Tests
         }
 
         [Theory]
-        [InlineData("C#", "class P { static void Main() { System.IO.File.WriteAllText(@\"OUT\", \"ran\"); } }", "(CS")]
+        [InlineData("C#", "class P { static void Main() { int unused; System.IO.File.WriteAllText(@\"OUT\", \"ran\"); } }", "(CS")]
         [InlineData("Visual Basic", "Module P\nSub Main()\nSystem.IO.File.WriteAllText(\"OUT\", \"ran\")\nEnd Sub\nEnd Module", "BC3")]
         public void RunShowsTheCompilerErrorsOrCompilesToTheChosenExeAndStartsIt(string language, string program, string errorCode)
         {
