@@ -368,11 +368,9 @@ namespace Code_Editor__
                 // C#
                 var j = new System.Windows.Forms.SaveFileDialog();
                 j.Filter = "Executable File|*.exe";
-                string f = "?.exe";
-                if (j.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                    f = j.FileName;
-                else
+                if (j.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                     return;
+                string f = j.FileName;
 
                 var CSharpCompiler = new Microsoft.CSharp.CSharpCodeProvider();
                 var comOpts = new CompilerParameters(new string[] { "System.dll" });
@@ -397,11 +395,9 @@ namespace Code_Editor__
                 // VB
                 var j = new System.Windows.Forms.SaveFileDialog();
                 j.Filter = "Executable File|*.exe";
-                string f = "?.exe";
-                if (j.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                    f = j.FileName;
-                else
+                if (j.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                     return;
+                string f = j.FileName;
 
                 var VBCompiler = new VB.VBCodeProvider();
                 var comOpts = new CompilerParameters(new string[] { "System.dll" });
