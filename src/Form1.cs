@@ -92,7 +92,7 @@ namespace Code_Editor__
         private void FontDlg()
         {
             var ft = new System.Windows.Forms.FontDialog();
-            ft.Font = (System.Drawing.Font)FastColoredTextBox1.Font;
+            ft.Font = FastColoredTextBox1.Font;
             if (ft.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 FastColoredTextBox1.Font = ft.Font;
         }
@@ -184,11 +184,9 @@ namespace Code_Editor__
                 g.Write(FastColoredTextBox1.Text);
                 g.Close();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                VB.CompilerServices.ProjectData.SetProjectError(ex);
                 SaveDlg();
-                VB.CompilerServices.ProjectData.ClearProjectError();
             }
         }
 
@@ -255,21 +253,21 @@ namespace Code_Editor__
         #region "Other"
         private void ToolStripComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if ((ToolStripComboBox1.SelectedItem.ToString().ToLower() ?? "") == "c#")
+            if (ToolStripComboBox1.SelectedItem.ToString().ToLower() == "c#")
                 FastColoredTextBox1.Language = FastColoredTextBoxNS.Language.CSharp;
-            else if ((ToolStripComboBox1.SelectedItem.ToString().ToLower() ?? "") == "visual basic")
+            else if (ToolStripComboBox1.SelectedItem.ToString().ToLower() == "visual basic")
                 FastColoredTextBox1.Language = FastColoredTextBoxNS.Language.VB;
-            else if ((ToolStripComboBox1.SelectedItem.ToString().ToLower() ?? "") == "html")
+            else if (ToolStripComboBox1.SelectedItem.ToString().ToLower() == "html")
                 FastColoredTextBox1.Language = FastColoredTextBoxNS.Language.HTML;
-            else if ((ToolStripComboBox1.SelectedItem.ToString().ToLower() ?? "") == "javascript")
+            else if (ToolStripComboBox1.SelectedItem.ToString().ToLower() == "javascript")
                 FastColoredTextBox1.Language = FastColoredTextBoxNS.Language.JS;
-            else if ((ToolStripComboBox1.SelectedItem.ToString().ToLower() ?? "") == "lua")
+            else if (ToolStripComboBox1.SelectedItem.ToString().ToLower() == "lua")
                 FastColoredTextBox1.Language = FastColoredTextBoxNS.Language.Lua;
-            else if ((ToolStripComboBox1.SelectedItem.ToString().ToLower() ?? "") == "php")
+            else if (ToolStripComboBox1.SelectedItem.ToString().ToLower() == "php")
                 FastColoredTextBox1.Language = FastColoredTextBoxNS.Language.PHP;
-            else if ((ToolStripComboBox1.SelectedItem.ToString().ToLower() ?? "") == "sql")
+            else if (ToolStripComboBox1.SelectedItem.ToString().ToLower() == "sql")
                 FastColoredTextBox1.Language = FastColoredTextBoxNS.Language.SQL;
-            else if ((ToolStripComboBox1.SelectedItem.ToString().ToLower() ?? "") == "xml")
+            else if (ToolStripComboBox1.SelectedItem.ToString().ToLower() == "xml")
                 FastColoredTextBox1.Language = FastColoredTextBoxNS.Language.XML;
             else
                 FastColoredTextBox1.Language = FastColoredTextBoxNS.Language.Custom;
