@@ -37,9 +37,9 @@ namespace Code_Editor__
 
             if (save.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                var j = new System.IO.StreamWriter(save.FileName);
-                j.Write(FastColoredTextBox1.Text);
-                j.Close();
+                var writer = new System.IO.StreamWriter(save.FileName);
+                writer.Write(FastColoredTextBox1.Text);
+                writer.Close();
                 Text = save.FileName;
             }
         }
@@ -68,33 +68,33 @@ namespace Code_Editor__
 
             if (open.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                var b = new System.IO.StreamReader(open.FileName);
-                FastColoredTextBox1.Text = b.ReadToEnd();
-                b.Close();
+                var reader = new System.IO.StreamReader(open.FileName);
+                FastColoredTextBox1.Text = reader.ReadToEnd();
+                reader.Close();
                 Text = open.FileName;
             }
         }
 
         private void ColorDlg(bool bgColor = true)
         {
-            var pc = new System.Windows.Forms.ColorDialog();
-            if (pc.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            var colorDialog = new System.Windows.Forms.ColorDialog();
+            if (colorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 if (bgColor)
-                    FastColoredTextBox1.BackColor = pc.Color;
+                    FastColoredTextBox1.BackColor = colorDialog.Color;
                 else if (FastColoredTextBox1.SelectionLength > 0)
                 {
-                    FastColoredTextBox1.SelectionColor = pc.Color;
+                    FastColoredTextBox1.SelectionColor = colorDialog.Color;
                 }
                 else
-                    FastColoredTextBox1.ForeColor = pc.Color;
+                    FastColoredTextBox1.ForeColor = colorDialog.Color;
         }
 
         private void FontDlg()
         {
-            var ft = new System.Windows.Forms.FontDialog();
-            ft.Font = FastColoredTextBox1.Font;
-            if (ft.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                FastColoredTextBox1.Font = ft.Font;
+            var fontDialog = new System.Windows.Forms.FontDialog();
+            fontDialog.Font = FastColoredTextBox1.Font;
+            if (fontDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                FastColoredTextBox1.Font = fontDialog.Font;
         }
 
         private void Redo()
@@ -180,9 +180,9 @@ namespace Code_Editor__
                     SaveDlg();
                     return;
                 }
-                var g = new System.IO.StreamWriter(Text);
-                g.Write(FastColoredTextBox1.Text);
-                g.Close();
+                var writer = new System.IO.StreamWriter(Text);
+                writer.Write(FastColoredTextBox1.Text);
+                writer.Close();
             }
             catch (Exception)
             {
@@ -364,16 +364,16 @@ namespace Code_Editor__
             else if (FastColoredTextBox1.Language == FastColoredTextBoxNS.Language.CSharp)
             {
                 // C#
-                var j = new System.Windows.Forms.SaveFileDialog();
-                j.Filter = "Executable File|*.exe";
-                if (j.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+                var save = new System.Windows.Forms.SaveFileDialog();
+                save.Filter = "Executable File|*.exe";
+                if (save.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                     return;
-                string f = j.FileName;
+                string exePath = save.FileName;
 
                 var CSharpCompiler = new Microsoft.CSharp.CSharpCodeProvider();
                 var comOpts = new CompilerParameters(new string[] { "System.dll" });
                 comOpts.GenerateExecutable = true;
-                comOpts.OutputAssembly = f;
+                comOpts.OutputAssembly = exePath;
                 var code = FastColoredTextBox1.Text;
                 var compileRes = CSharpCompiler.CompileAssemblyFromSource(comOpts, code);
                 if (compileRes.Errors.HasErrors)
@@ -385,22 +385,22 @@ namespace Code_Editor__
                 }
                 else
                 {
-                    System.Diagnostics.Process.Start(f);
+                    System.Diagnostics.Process.Start(exePath);
                 }
             }
             else if (FastColoredTextBox1.Language == FastColoredTextBoxNS.Language.VB)
             {
                 // VB
-                var j = new System.Windows.Forms.SaveFileDialog();
-                j.Filter = "Executable File|*.exe";
-                if (j.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+                var save = new System.Windows.Forms.SaveFileDialog();
+                save.Filter = "Executable File|*.exe";
+                if (save.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                     return;
-                string f = j.FileName;
+                string exePath = save.FileName;
 
                 var VBCompiler = new VB.VBCodeProvider();
                 var comOpts = new CompilerParameters(new string[] { "System.dll" });
                 comOpts.GenerateExecutable = true;
-                comOpts.OutputAssembly = f;
+                comOpts.OutputAssembly = exePath;
                 var code = FastColoredTextBox1.Text;
                 var compileRes = VBCompiler.CompileAssemblyFromSource(comOpts, code);
                 if (compileRes.Errors.HasErrors)
@@ -412,7 +412,7 @@ namespace Code_Editor__
                 }
                 else
                 {
-                    System.Diagnostics.Process.Start(f);
+                    System.Diagnostics.Process.Start(exePath);
                 }
             }
             else
