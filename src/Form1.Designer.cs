@@ -48,9 +48,9 @@ namespace Code_Editor__
             SelectAllToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             WordWrapToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             RunToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
-            ToolsToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
-            CustomizeToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
-            OptionsToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+            SettingsToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+            BackgroundColorToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+            TextColorToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             FontToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             HelpToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             ContentsToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
@@ -83,7 +83,7 @@ namespace Code_Editor__
             // MenuStrip2
             // 
             MenuStrip2.BackColor = global::System.Drawing.Color.Transparent;
-            MenuStrip2.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[] { FileToolStripMenuItem1, EditToolStripMenuItem1, RunToolStripMenuItem, ToolsToolStripMenuItem, HelpToolStripMenuItem, ToolStripComboBox1 });
+            MenuStrip2.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[] { FileToolStripMenuItem1, EditToolStripMenuItem1, RunToolStripMenuItem, SettingsToolStripMenuItem, HelpToolStripMenuItem, ToolStripComboBox1 });
             MenuStrip2.Location = new global::System.Drawing.Point(0, 0);
             MenuStrip2.Name = "MenuStrip2";
             MenuStrip2.Size = new global::System.Drawing.Size(800, 27);
@@ -253,24 +253,24 @@ namespace Code_Editor__
             RunToolStripMenuItem.Size = new global::System.Drawing.Size(40, 23);
             RunToolStripMenuItem.Text = "Run";
             // 
-            // ToolsToolStripMenuItem
+            // SettingsToolStripMenuItem
             // 
-            ToolsToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[] { CustomizeToolStripMenuItem, OptionsToolStripMenuItem, FontToolStripMenuItem });
-            ToolsToolStripMenuItem.Name = "ToolsToolStripMenuItem";
-            ToolsToolStripMenuItem.Size = new global::System.Drawing.Size(61, 23);
-            ToolsToolStripMenuItem.Text = "Settings";
+            SettingsToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[] { BackgroundColorToolStripMenuItem, TextColorToolStripMenuItem, FontToolStripMenuItem });
+            SettingsToolStripMenuItem.Name = "SettingsToolStripMenuItem";
+            SettingsToolStripMenuItem.Size = new global::System.Drawing.Size(61, 23);
+            SettingsToolStripMenuItem.Text = "Settings";
             // 
-            // CustomizeToolStripMenuItem
+            // BackgroundColorToolStripMenuItem
             // 
-            CustomizeToolStripMenuItem.Name = "CustomizeToolStripMenuItem";
-            CustomizeToolStripMenuItem.Size = new global::System.Drawing.Size(170, 22);
-            CustomizeToolStripMenuItem.Text = "Background Color";
+            BackgroundColorToolStripMenuItem.Name = "BackgroundColorToolStripMenuItem";
+            BackgroundColorToolStripMenuItem.Size = new global::System.Drawing.Size(170, 22);
+            BackgroundColorToolStripMenuItem.Text = "Background Color";
             // 
-            // OptionsToolStripMenuItem
+            // TextColorToolStripMenuItem
             // 
-            OptionsToolStripMenuItem.Name = "OptionsToolStripMenuItem";
-            OptionsToolStripMenuItem.Size = new global::System.Drawing.Size(170, 22);
-            OptionsToolStripMenuItem.Text = "Text Color";
+            TextColorToolStripMenuItem.Name = "TextColorToolStripMenuItem";
+            TextColorToolStripMenuItem.Size = new global::System.Drawing.Size(170, 22);
+            TextColorToolStripMenuItem.Text = "Text Color";
             // 
             // FontToolStripMenuItem
             // 
@@ -854,70 +854,70 @@ namespace Code_Editor__
             }
         }
 
-        private global::System.Windows.Forms.ToolStripMenuItem _ToolsToolStripMenuItem;
+        private global::System.Windows.Forms.ToolStripMenuItem _SettingsToolStripMenuItem;
 
-        internal virtual global::System.Windows.Forms.ToolStripMenuItem ToolsToolStripMenuItem
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem SettingsToolStripMenuItem
         {
             get
             {
-                return _ToolsToolStripMenuItem;
+                return _SettingsToolStripMenuItem;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                _ToolsToolStripMenuItem = value;
+                _SettingsToolStripMenuItem = value;
             }
         }
 
-        private global::System.Windows.Forms.ToolStripMenuItem _CustomizeToolStripMenuItem;
+        private global::System.Windows.Forms.ToolStripMenuItem _BackgroundColorToolStripMenuItem;
 
-        internal virtual global::System.Windows.Forms.ToolStripMenuItem CustomizeToolStripMenuItem
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem BackgroundColorToolStripMenuItem
         {
             get
             {
-                return _CustomizeToolStripMenuItem;
+                return _BackgroundColorToolStripMenuItem;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField__CustomizeToolStripMenuItem = _CustomizeToolStripMenuItem;
-                if (withEventsField__CustomizeToolStripMenuItem != null)
+                var withEventsField__BackgroundColorToolStripMenuItem = _BackgroundColorToolStripMenuItem;
+                if (withEventsField__BackgroundColorToolStripMenuItem != null)
                 {
-                    withEventsField__CustomizeToolStripMenuItem.Click -= CustomizeToolStripMenuItem_Click;
+                    withEventsField__BackgroundColorToolStripMenuItem.Click -= BackgroundColorToolStripMenuItem_Click;
                 }
 
-                _CustomizeToolStripMenuItem = value;
-                if (_CustomizeToolStripMenuItem != null)
+                _BackgroundColorToolStripMenuItem = value;
+                if (_BackgroundColorToolStripMenuItem != null)
                 {
-                    _CustomizeToolStripMenuItem.Click += CustomizeToolStripMenuItem_Click;
+                    _BackgroundColorToolStripMenuItem.Click += BackgroundColorToolStripMenuItem_Click;
                 }
             }
         }
 
-        private global::System.Windows.Forms.ToolStripMenuItem _OptionsToolStripMenuItem;
+        private global::System.Windows.Forms.ToolStripMenuItem _TextColorToolStripMenuItem;
 
-        internal virtual global::System.Windows.Forms.ToolStripMenuItem OptionsToolStripMenuItem
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem TextColorToolStripMenuItem
         {
             get
             {
-                return _OptionsToolStripMenuItem;
+                return _TextColorToolStripMenuItem;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField__OptionsToolStripMenuItem = _OptionsToolStripMenuItem;
-                if (withEventsField__OptionsToolStripMenuItem != null)
+                var withEventsField__TextColorToolStripMenuItem = _TextColorToolStripMenuItem;
+                if (withEventsField__TextColorToolStripMenuItem != null)
                 {
-                    withEventsField__OptionsToolStripMenuItem.Click -= OptionsToolStripMenuItem_Click;
+                    withEventsField__TextColorToolStripMenuItem.Click -= TextColorToolStripMenuItem_Click;
                 }
 
-                _OptionsToolStripMenuItem = value;
-                if (_OptionsToolStripMenuItem != null)
+                _TextColorToolStripMenuItem = value;
+                if (_TextColorToolStripMenuItem != null)
                 {
-                    _OptionsToolStripMenuItem.Click += OptionsToolStripMenuItem_Click;
+                    _TextColorToolStripMenuItem.Click += TextColorToolStripMenuItem_Click;
                 }
             }
         }

@@ -233,13 +233,13 @@ namespace Code_Editor__
         }
         #endregion
 
-        #region "Tools"
-        private void CustomizeToolStripMenuItem_Click(object sender, EventArgs e)
+        #region "Settings"
+        private void BackgroundColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ColorDlg();
         }
 
-        private void OptionsToolStripMenuItem_Click(object sender, EventArgs e)
+        private void TextColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ColorDlg(false);
         }

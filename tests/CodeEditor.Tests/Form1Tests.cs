@@ -229,16 +229,16 @@ namespace CodeEditor.Tests
             {
                 var box = form.FastColoredTextBox1;
                 box.ForeColor = Color.Red;
-                Answer(form.CustomizeToolStripMenuItem, new[] { "OK" });
+                Answer(form.BackgroundColorToolStripMenuItem, new[] { "OK" });
                 Assert.Equal(black, box.BackColor.ToArgb());
                 box.Select(4, 4);
-                Answer(form.OptionsToolStripMenuItem, new[] { "OK" });
+                Answer(form.TextColorToolStripMenuItem, new[] { "OK" });
                 Assert.Equal(black, box.SelectionColor.ToArgb());
                 Assert.Equal(red, box.ForeColor.ToArgb());
                 box.Select(0, 3);
                 Assert.Equal(red, box.SelectionColor.ToArgb());
                 box.Select(0, 0);
-                Answer(form.OptionsToolStripMenuItem, new[] { "OK" });
+                Answer(form.TextColorToolStripMenuItem, new[] { "OK" });
                 Assert.Equal(black, box.ForeColor.ToArgb());
             }
         }
